@@ -54,7 +54,7 @@ public sealed class WeekManager
 					
 						// Whole days since firstGameDay divided by 7, so launch week is 0; 15 days
 						// in gives week 2.
-						return (int)Mathf.Floor ((System.DateTime.Now - firstGameDay).Days / 7);
+						return (System.DateTime.Now - firstGameDay).Days / 7;
 				}
 		}
 

@@ -3,14 +3,6 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public static class Mathf
-	{
-		public static float Floor (float f)
-		{
-			return (float)System.Math.Floor (f);
-		}
-	}
-
 	public static class PlayerPrefs
 	{
 		static Dictionary<string, int> prefs = new Dictionary<string, int> ();
